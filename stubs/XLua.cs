@@ -38,7 +38,7 @@ namespace XLua
         public static void BeginClassRegister(Type type, IntPtr L, LuaDLL.lua_CSFunction creator, int class_field_count, int static_getter_count, int static_setter_count)
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            translator.Classes[type] = new ClassTable { { "__call", creator } };
+            translator.Classes[type] = new ClassTable();
             translator.Push(L, translator.Classes[type]);
         }
 
