@@ -43,8 +43,7 @@ namespace XLua.CSObjectWrap
                 // to the invalid-arguments error.
                 if(_gen_param_count == 1)
                 {
-                        var _gen_ret = new UnityEngine.UI.LoopScrollRect.ScrollRectEvent();
-                        translator.Push(L, _gen_ret);
+                        translator.Push(L, new UnityEngine.UI.LoopScrollRect.ScrollRectEvent());
                         return 1;
                 }
             }
